@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace LanteRix
+{
+    static class Program
+	{
+		/// <summary>
+		/// Point d'entrée principal de l'application.
+		/// </summary>
+		[STAThread]
+		static void Main ()
+		{
+			// Both settings must come before the first form is created.
+			Application.EnableVisualStyles ();
+			Application.SetCompatibleTextRenderingDefault (false);
+			Application.Run (new Form1 ());
+			
+		}
+	}
+}
