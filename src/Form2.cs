@@ -329,12 +329,12 @@ namespace LanteRix
 				// The scan includes the team being configured, so pressing its own current key is
 				// refused too.
 				if (keys [0, x] == e.Keyboard.deviceHandle.ToString () && keys [2, x] == "1") {
-					MessageBox.Show ("Quelqu'un utilise déja ce clavier !");
 					cancelChangeKey ();
+					MessageBox.Show ("Quelqu'un utilise déja ce clavier !");
 					return;
 				} else if (keys [0, x] == e.Keyboard.deviceHandle.ToString () && keys [1, x] == e.Keyboard.vKey) {
-					MessageBox.Show ("Quelqu'un utilise déja cette touche !");
 					cancelChangeKey ();
+					MessageBox.Show ("Quelqu'un utilise déja cette touche !");
 					return;
 				}
 			}
