@@ -279,6 +279,7 @@ namespace LanteRix
                             changeKey(Form1.mcClients[idWiimote].DeviceInfo.ID.ToString(), btnPress, "Wiimote", idWiimote);
                             wiimoteSound(idWiimote, 0);
                             wiimoteRumble(idWiimote, 600);
+                            break;
                         }
                     }
                 }
@@ -344,10 +345,11 @@ namespace LanteRix
     }
         private int indexOf(Hashtable list, Object value)
         {
+            var handles = new ArrayList(list.Keys);
             for (int i = 0; i < list.Count; i++)
             {
                 // Returns 0 both for the first entry and when the handle is not found.
-                if (list[i] == value)
+                if (handles[i].Equals(value))
                     return i;
             }
             return 0;
@@ -375,10 +377,11 @@ namespace LanteRix
 			public void changeKey(string device, string key, string name, int id)
 			{
 				// The lookups below depend on getKeyTeam, so it is cleared only at the end.
-				// Storing a new key resets the "all keys" flag to "0".
+				// Storing a new key resets the "all keys" flag to "0" and unticks its box.
 				keys[0, getKeyTeam - 1] = device;
 				keys[1, getKeyTeam - 1] = key;
 				keys[2, getKeyTeam - 1] = "0";
+				((CheckBox)this.tableau.Controls["flow" + getKeyTeam].Controls["chkAll" + getKeyTeam]).Checked = false;
 				keys[3, getKeyTeam - 1] = name;
 				this.tableau.Controls["flowLbl" + getKeyTeam].Controls["labelDevice" + getKeyTeam].Text = name + " " + id;
 				this.tableau.Controls["flowLbl" + getKeyTeam].Controls["labelKey" + getKeyTeam].Text = key;

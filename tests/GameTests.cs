@@ -266,13 +266,13 @@ public class GameTests : IDisposable
         Assert.False(Main("btnOpenSong").Enabled);
     }
 
-    private WiiMouseUtils.WiimotesPipedComm.Wiimote ConnectWiimoteHoldingA()
+    private WiiMouseUtils.WiimotesPipedComm.Wiimote ConnectWiimoteHoldingA(int number = 1)
     {
         var wiimote = new WiiMouseUtils.WiimotesPipedComm.Wiimote();
-        wiimote.DeviceInfo.ID = 1;
+        wiimote.DeviceInfo.ID = number;
         wiimote.Data.WiimoteButtonA = true;
-        form.mcClients.Add(1, wiimote);
-        form.mlWiimoteIDs.Add(1);
+        form.mcClients.Add(number, wiimote);
+        form.mlWiimoteIDs.Add(number);
         return wiimote;
     }
 
@@ -289,6 +289,8 @@ public class GameTests : IDisposable
     public void TheTimerConfiguresAWiimoteButton()
     {
         var wiimote = ConnectWiimoteHoldingA();
+        // A second Wiimote pressed in the same pass is not taken once the key is stored.
+        ConnectWiimoteHoldingA(2);
         NewGame(2);
         ((Button)Team("btnConfig", 2)).PerformClick();
 
