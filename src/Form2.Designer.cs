@@ -15,7 +15,7 @@ namespace LanteRix
         public Form1 Form1;
         private int NumberOfKeyboards;
         private int nbPlayers;
-        private RawInput.InputDevice id;
+        private RawInput.InputDevice inputDevice;
 
         private int getKeyTeam;
         private string[,] keys;

@@ -17,9 +17,9 @@ namespace LanteRix
 			
 			InitializeComponent ();
 			globalEventProvider1 = new Gma.UserActivityMonitor.GlobalEventProvider ();
-			id = new RawInput.InputDevice (this.Handle);
-			NumberOfKeyboards = id.EnumerateDevices ();
-			id.KeyPressed += new RawInput.InputDevice.DeviceEventHandler (m_KeyPressed);
+			inputDevice = new RawInput.InputDevice (this.Handle);
+			NumberOfKeyboards = inputDevice.EnumerateDevices ();
+			inputDevice.KeyPressed += new RawInput.InputDevice.DeviceEventHandler (m_KeyPressed);
 	 
 			this.Form1 = frm;
 			this.nbPlayers = nbPlayers; // Get nb of players
@@ -139,17 +139,17 @@ namespace LanteRix
 
         private void changeKeyAll(object sender, EventArgs e)
         {
-            var txtBox = (CheckBox)sender;
-            var index = txtBox.Name.Replace("chkAll", "");
+            var checkBox = (CheckBox)sender;
+            var index = checkBox.Name.Replace("chkAll", "");
             var nb = int.Parse(index);
-            if (txtBox.Checked) {
+            if (checkBox.Checked) {
                 for (int i = 0; i < nbPlayers; i++) {
                     // Two teams with no device yet both hold null here, so the box is refused
                     // until a device is set. Setting Checked to false below re-enters this
                     // handler, which writes "0".
                     if (keys[0, i] == keys[0, nb - 1] && i != nb - 1) {
                         MessageBox.Show(keys[3, i] + " déja utilisé !");
-                        txtBox.Checked = false;
+                        checkBox.Checked = false;
                         return;
                     }
                 }
@@ -340,7 +340,7 @@ namespace LanteRix
 				}
 			}
 
-			changeKey (e.Keyboard.deviceHandle.ToString (), e.Keyboard.vKey, "Clavier", indexOf (id.deviceList, e.Keyboard.deviceHandle) + 1);
+			changeKey (e.Keyboard.deviceHandle.ToString (), e.Keyboard.vKey, "Clavier", indexOf (inputDevice.deviceList, e.Keyboard.deviceHandle) + 1);
 		}
     }
         private int indexOf(Hashtable list, Object value)
@@ -357,10 +357,10 @@ namespace LanteRix
     #endregion
     protected override void WndProc(ref Message message)
     {
-        // Creating the handle in the constructor lets messages arrive before id is assigned, hence
-        // the null check.
-        if (id != null)
-            id.ProcessMessage(message);
+        // Creating the handle in the constructor lets messages arrive before inputDevice is
+        // assigned, hence the null check.
+        if (inputDevice != null)
+            inputDevice.ProcessMessage(message);
 
         base.WndProc(ref message);
     }
@@ -407,8 +407,8 @@ namespace LanteRix
 				// While configuring, only this team's button stays enabled, showing "Annuler"; a
 				// second click cancels.
 				if (getKeyTeam == 0) {
-					var txtBox = (Button)sender;
-					var index = txtBox.Name.Replace ("btnConfig", "");
+					var button = (Button)sender;
+					var index = button.Name.Replace ("btnConfig", "");
 					getKeyTeam = int.Parse (index);
 					setEnabledControls ("btnConfig", false, getKeyTeam);
 					setEnabledControls ("chkAll", false);
