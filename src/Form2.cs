@@ -27,14 +27,13 @@ namespace LanteRix
 			// 2 "1" when any key of that device counts, else "0", row 3 device kind shown in
 			// messages.
 			keys = new string[4, nbPlayers]; // Init tab of key configuration
-			tableau.ColumnCount = nbPlayers; // Define the numjber of column in tableau
+			tableau.ColumnCount = nbPlayers; // Define the number of column in tableau
 
 			tableau.ColumnStyles.Clear ();
 
 			for (int i = 0; i < nbPlayers; i++) {
 				// Integer division: with 3 teams each column gets 33%, 99% in total.
-				var x = 100 / nbPlayers;
-				tableau.ColumnStyles.Add (new ColumnStyle (SizeType.Percent, x));
+				tableau.ColumnStyles.Add (new ColumnStyle (SizeType.Percent, 100 / nbPlayers));
 			}
 			tableau.Location = new System.Drawing.Point (16, 223);
 
@@ -299,8 +298,7 @@ namespace LanteRix
                 idSound = r.Next(1, Form1.sounds.Count() + 1);
             }
 
-            string deletemefilename = Form1.sounds[idSound - 1];
-            this.Form1.mcClients[id].PlayPCMSound(0.0f, 1.0f, deletemefilename, WiiMouseUtils.WiimotesPipedComm.WiimotesData.PlayMode.PLAYMODE_DONOTHING, 0, 1);
+            this.Form1.mcClients[id].PlayPCMSound(0.0f, 1.0f, Form1.sounds[idSound - 1], WiiMouseUtils.WiimotesPipedComm.WiimotesData.PlayMode.PLAYMODE_DONOTHING, 0, 1);
 		}
     #endregion
     #region Gestion des clavier
